@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Camera rotation modes; member names are used as they stand.
+/// </summary>
+public enum RotateC
+{
+	Classic,
+	Accelerometer,
+	gyroscope
+}
