@@ -1,6 +1,5 @@
 // A plain stand-in for the game engine, which is not on these machines: only the members that src/ calls.
-// It draws and loads nothing; what the engine would do for the player it writes as one line to standard output.
-// The clock is whoever plays the engine's part: it sets Time.
+// It draws and loads nothing: what the engine would do for the player it writes as a line to standard output.
 using System;
 using System.Collections.Generic;
 
@@ -37,34 +36,26 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject { get; internal set; }
-		public override string name { get => gameObject.name; set => gameObject.name = value; }
+		public override string name => gameObject.name;
 		protected override bool alive => base.alive && gameObject;
 	}
 
 	public class MonoBehaviour : Component { }
 	public class Collider : Component { }
-
 	public class GUIText : Component
 	{
-		private string content;
 		public Vector2 pixelOffset;
-		public string text { get => content; set { content = value; Console.WriteLine(name + ": " + value); } }
+		public string text { set => Console.WriteLine(name + ": " + value); }
 	}
 
 	public class Transform { public Vector3 position; }
 	public enum HideFlags { HideAndDontSave }
 	public class ExecuteInEditMode : Attribute { }
-
-	public struct Vector2 { public float x, y; public Vector2(float x, float y) { this.x = x; this.y = y; } }
-	public struct Vector3 { public float x, y, z; public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; } }
-
+	public struct Vector2 { public Vector2(float x, float y) { } }
+	public struct Vector3 { public Vector3(float x, float y, float z) { } }
 	public static class Mathf { public static float Max(float a, float b) => Math.Max(a, b); }
-
-	public static class Time
-	{
-		public static float time;
-		public static float realtimeSinceStartup;
-	}
+	// Set by whoever plays the engine's part.
+	public static class Time { public static float time, realtimeSinceStartup; }
 
 	public static class Application
 	{
