@@ -7,7 +7,9 @@ public class Destroy : MonoBehaviour {
 	/// </summary>
 	public virtual void OnTriggerEnter (Collider other) {
 		if(other.name == "Player")
+		{
 			Destroy(gameObject);
-		Application.LoadLevel("win");
+			Application.LoadLevel("win");
+		}
 	}
 }

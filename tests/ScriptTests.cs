@@ -50,13 +50,13 @@ public class ScriptTests
 	}
 
 	[Fact]
-	public void GoalIsDestroyedOnlyByThePlayer()
+	public void OnlyThePlayerReachingTheGoalWins()
 	{
 		Destroy goal = Create<Destroy>("Goal");
 		goal.OnTriggerEnter(Create<Collider>("Enemy"));
 		Assert.True(goal.gameObject);
 		goal.OnTriggerEnter(Create<Collider>("Player"));
-		Assert.EndsWith("Destroyed Goal\nLoaded level win\n", output.ToString());
+		Assert.Equal("Destroyed Goal\nLoaded level win\n", output.ToString());
 	}
 
 	[Fact]
