@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Camera rotation modes; member names are used as they stand.
+/// Camera rotation modes.
 /// </summary>
 public enum RotateC
 {
